@@ -16,18 +16,18 @@ namespace ReadClassesIntoFile {
                 // Substring drops the current-folder prefix but keeps its trailing separator, so
                 // "C:\proj\a\B.java" run in "C:\proj" gives "src\a\B.java".
                 string outputTitle = "src" + s.Substring(Directory.GetCurrentDirectory().Length);
-                string title = "";
+                string dashLine = "";
                 
                 // The dash line matches the header's length, e.g. 12 dashes for "src\a\B.java".
                 for(int i=0; i<outputTitle.Length; i++) {
 
-                    title += "-";
+                    dashLine += "-";
 
                 }
 
-                bigText += title + "\n"
+                bigText += dashLine + "\n"
                           +outputTitle + "\n"
-                          +title + "\n"
+                          +dashLine + "\n"
                           +File.ReadAllText(s) + "\n";
 
                 counter++;
